@@ -1,5 +1,4 @@
 using System;
-using SaveFile;
 using Undying.Actor;
 using UnityEngine;
 

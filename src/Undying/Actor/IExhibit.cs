@@ -1,12 +1,6 @@
-using Sirenix.OdinInspector;
-using Undying.Data;
 using UnityEngine;
-using UnityEngine.Events;
 using Undying;
-using Undying.Fx;
-using Sirenix.Serialization;
 using Undying.Actor;
-using Undying.Effect;
 using UnityEngine.Playables;
 using Undying.Inventory;
 

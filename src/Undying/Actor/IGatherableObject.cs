@@ -1,5 +1,3 @@
-using Anling.Audio;
-using SaveFile;
 using Undying.Item;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using Undying;
 using Undying.Item;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace Undying.Actor
 {

@@ -1,4 +1,3 @@
-using SaveFile;
 using System;
 using Undying.Inventory;
 using Undying.Item;

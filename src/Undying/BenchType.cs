@@ -1,0 +1,9 @@
+namespace Undying
+{
+    /// <summary>
+    /// Kind of crafting bench.
+    /// </summary>
+    public enum BenchType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Undying.Inventory
+{
+    /// <summary>
+    /// Something that holds items.
+    /// </summary>
+    public interface IItemContainer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Undying.Inventory
+{
+    /// <summary>
+    /// Something items can be put into.
+    /// </summary>
+    public interface IItemReceiver
+    {
+    }
+}

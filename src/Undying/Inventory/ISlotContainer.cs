@@ -1,0 +1,9 @@
+namespace Undying.Inventory
+{
+    /// <summary>
+    /// Storage made of slots.
+    /// </summary>
+    public interface ISlotContainer
+    {
+    }
+}
