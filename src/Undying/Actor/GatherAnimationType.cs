@@ -34,8 +34,8 @@ namespace Undying.Actor
 
 
         /// <summary>
-        /// This value has no summary. Members are numbered by position, so inserting or reordering
-        /// would shift any stored values.
+        /// Members are numbered by position, so inserting or reordering would shift any stored
+        /// values.
         /// </summary>
         GatherBrokenCar,
 

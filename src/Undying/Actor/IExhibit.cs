@@ -7,8 +7,7 @@ using Undying.Inventory;
 namespace Undying.Actor
 {
     /// <summary>
-    /// Despite the file name, this file only declares IExhibit, which exposes dialogue data as a
-    /// string.
+    /// Exposes dialogue data as a string.
     /// </summary>
     public interface IExhibit
     {
