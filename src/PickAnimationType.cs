@@ -1,4 +1,3 @@
-
 /// <summary>
 /// 拾取动画
 /// </summary>

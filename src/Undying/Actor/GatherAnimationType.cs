@@ -1,4 +1,3 @@
-
 namespace Undying.Actor
 {
     /// <summary>
